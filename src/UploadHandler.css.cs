@@ -17,6 +17,7 @@ namespace RadAsyncUpload_Razor
             string tempFilePath = Path.Combine(configuration.TempTargetFolder, tempFileName);
             string targetPath = Path.Combine(targetFolder, Path.GetFileName(file.FileName));
  
+            File.Delete(targetPath);
             File.Move(tempFilePath, targetPath);
 
             return result;
